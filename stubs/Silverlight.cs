@@ -15,11 +15,7 @@ namespace System.Windows
 
     public class FrameworkElement
     {
-        public event RoutedEventHandler Loaded;
-        internal void RaiseLoaded()
-        {
-            Loaded(this, new RoutedEventArgs());
-        }
+        public RoutedEventHandler Loaded;
     }
 
     public class Application
@@ -31,7 +27,7 @@ namespace System.Windows
         {
             Application app = new TileView.App();
             app.Startup(app, new StartupEventArgs());
-            app.RootVisual.RaiseLoaded();
+            app.RootVisual.Loaded(app.RootVisual, new RoutedEventArgs());
         }
     }
 }
@@ -55,6 +51,7 @@ namespace System.Net
     public class OpenReadCompletedEventArgs : EventArgs
     {
         public Stream Result { get; internal set; }
+        public Exception Error { get; internal set; }
     }
 
     public class WebClient
@@ -62,7 +59,16 @@ namespace System.Net
         public event OpenReadCompletedEventHandler OpenReadCompleted;
         public void OpenReadAsync(Uri address)
         {
-            OpenReadCompleted(this, new OpenReadCompletedEventArgs { Result = File.OpenRead(address.OriginalString) });
+            OpenReadCompletedEventArgs e = new OpenReadCompletedEventArgs();
+            try
+            {
+                e.Result = File.OpenRead(address.OriginalString);
+            }
+            catch (IOException ex)
+            {
+                e.Error = ex;
+            }
+            OpenReadCompleted(this, e);
         }
     }
 }

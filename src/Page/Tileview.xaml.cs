@@ -39,6 +39,8 @@ namespace TileView
 
         void wc_OpenReadCompleted(object sender, OpenReadCompletedEventArgs e)
         {
+            if (e.Error != null)
+                return;
             using (Stream stream = e.Result)
             {
                 XDocument xmldata = XDocument.Load(stream);
