@@ -44,14 +44,13 @@ namespace TileView
             using (Stream stream = e.Result)
             {
                 XDocument xmldata = XDocument.Load(stream);
-                var Run = from c in xmldata.Descendants("Category")
+                var categories = from c in xmldata.Descendants("Category")
                           select new ContestLineGroupEntity
                           {
                               ContestName = c.Attribute("ContestName").Value.Trim(),
                               ImageURL = c.Attribute("ImageURL").Value.Trim(),
                           };
-                List<ContestLineGroupEntity> ct = Run.ToList();
-                AlbumTileView.ItemsSource = ct;
+                AlbumTileView.ItemsSource = categories.ToList();
             }
 
         }
