@@ -5,12 +5,12 @@ namespace TileView.Entity
     [DataContract()]
     public class ContestLineGroupEntity
     {
-        private string mcontestname;
+        private string mContestName;
 
         public string ContestName
         {
-            get { return mcontestname; }
-            set { mcontestname = value; }
+            get { return mContestName; }
+            set { mContestName = value; }
         }
         private string mImageUrl;
 
